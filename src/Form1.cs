@@ -22,7 +22,7 @@ namespace _mileza_Forum
         }
 
         int timecheck;
-        const string FILE_NAME = "Signatur.txt";
+        internal const string FILE_NAME = "Signatur.txt";
 
         #region "Methoden"
 
