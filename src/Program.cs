@@ -4,12 +4,12 @@ using System.Windows.Forms;
 
 namespace _mileza_Forum
 {
-	internal static class Program
-	{
-		[STAThread]
-		static void Main()
-		{
-			Application.Run(MyProject.Forms.Form1);
-		}
-	}
+    internal static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.Run(MyProject.Forms.Form1);
+        }
+    }
 }

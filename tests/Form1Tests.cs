@@ -1,5 +1,4 @@
 using _mileza_Forum.My;
-using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
