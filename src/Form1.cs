@@ -121,9 +121,10 @@ namespace _mileza_Forum
                 // The form takes focus first so the simulated keystrokes reach the embedded
                 // browser and not another window.
                 Focus();
-                // SendKeys treats characters such as + ^ % ~ ( ) { } as key codes, so they are not
-                // typed literally. The wait flag blocks until the keys are processed.
-                MyProject.Computer.Keyboard.SendKeys(strtext, true);
+                // Ctrl+V pastes the signature from the clipboard, so SendKeys never reads characters
+                // such as + ^ % ~ ( ) { } in it as key codes. The wait flag blocks until the keys are
+                // processed.
+                MyProject.Computer.Keyboard.SendKeys("^v", true);
 
             } catch (Exception ex) {
                 Interaction.MsgBox("Fehler beim Lesen von Signatur.txt." + Constants.vbCrLf + "Bitte diese Datei erstellen.");
@@ -143,7 +144,7 @@ namespace _mileza_Forum
                 string strtext = System.IO.File.ReadAllText(FILE_NAME);
                 MyProject.Computer.Clipboard.SetText(strtext);
                 Focus();
-                MyProject.Computer.Keyboard.SendKeys(strtext, true);
+                MyProject.Computer.Keyboard.SendKeys("^v", true);
 
             } catch (Exception ex) {
                 Interaction.MsgBox("Fehler beim Lesen von Signatur.txt." + Constants.vbCrLf + "Bitte diese Datei erstellen.");
@@ -196,7 +197,7 @@ namespace _mileza_Forum
                 string strtext = System.IO.File.ReadAllText(FILE_NAME);
                 MyProject.Computer.Clipboard.SetText(strtext);
                 Focus();
-                MyProject.Computer.Keyboard.SendKeys(strtext, true);
+                MyProject.Computer.Keyboard.SendKeys("^v", true);
 
             } catch (Exception ex) {
                 Interaction.MsgBox("Fehler beim Lesen von Signatur.txt." + Constants.vbCrLf + "Bitte diese Datei erstellen.");

@@ -33,13 +33,20 @@ namespace _mileza_Forum.Tests
         }
 
         [Fact]
-        public void PastePutsSignaturTxtOnTheClipboard()
+        public void PastePutsSignaturTxtOnTheClipboardAndIntoTheFocusedField()
         {
-            File.WriteAllText(Form1.FILE_NAME, "Gruss aus Spur N");
+            File.WriteAllText(Form1.FILE_NAME, "Gruss aus Spur N :-) Tel. 0+1");
             try {
                 using (var app = new RunningApp()) {
+                    // Form1's hidden text box stands in for the page's text field, which Mono's browser lacks.
+                    // Keys reach it once the window manager has made Form1 active.
+                    for (int i = 0; i < 100 && app.Run(() => Form.ActiveForm) != app.Main; i++) {
+                        Thread.Sleep(100);
+                    }
+                    app.Run(() => { app.Main.TextBox1.Visible = true; app.Main.TextBox1.Focus(); });
                     app.Run(() => app.Main.EinfügenToolStripMenuItem.PerformClick());
-                    Assert.Equal("Gruss aus Spur N", app.Run(() => MyProject.Computer.Clipboard.GetText()));
+                    Assert.Equal("Gruss aus Spur N :-) Tel. 0+1", app.Run(() => MyProject.Computer.Clipboard.GetText()));
+                    Assert.Equal("Gruss aus Spur N :-) Tel. 0+1", app.Run(() => app.Main.TextBox1.Text));
                 }
             } finally {
                 File.Delete(Form1.FILE_NAME);
