@@ -179,14 +179,18 @@ namespace _mileza_Forum
             HtmlElementCollection divCollection = default(HtmlElementCollection);
             string sBoundsTest = null;
             HtmlDocument d = WebBrowser1.Document;
+            // No page is loaded: there is nothing here to search for.
+            if (d == null) {
+                return;
+            }
             divCollection = d.GetElementsByTagName("div");
             foreach (HtmlElement divElement in divCollection) {
                 // Each pass overwrites the value, so only the last iteration counts. With no div
                 // elements the value stays null.
-                sBoundsTest = WebBrowser1.Document.ActiveElement.ClientRectangle.ToString();
+                sBoundsTest = WebBrowser1.Document.ActiveElement.InnerText;
             }
             Interaction.MsgBox(sBoundsTest);
-            WebBrowser1.Navigate("http://www.mileza.net/scripte/forum/forum_suche.php?sb1=" + sBoundsTest + "&sh=1");
+            WebBrowser1.Navigate("http://www.mileza.net/scripte/forum/forum_suche.php?sb1=" + System.Net.WebUtility.UrlEncode(sBoundsTest) + "&sh=1");
 
         }
 

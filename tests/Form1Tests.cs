@@ -67,6 +67,15 @@ namespace _mileza_Forum.Tests
         }
 
         [Fact]
+        public void SearchHereWithoutAPageDoesNothing()
+        {
+            using (var app = new RunningApp()) {
+                app.Run(() => app.Main.ForumDurchsuchenToolStripMenuItem.PerformClick());
+                Assert.True(app.Run(() => app.Main.Visible));
+            }
+        }
+
+        [Fact]
         public void Hp0HidesTheTrayIconAndEndsTheProgram()
         {
             using (var app = new RunningApp()) {
