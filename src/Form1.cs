@@ -127,7 +127,7 @@ namespace _mileza_Forum
                 MyProject.Computer.Keyboard.SendKeys("^v", true);
 
             } catch (Exception ex) {
-                Interaction.MsgBox("Fehler beim Lesen von Signatur.txt." + Constants.vbCrLf + "Bitte diese Datei erstellen.");
+                Interaction.MsgBox("Fehler beim Lesen von Signatur.txt." + Constants.vbCrLf + (ex is FileNotFoundException ? "Bitte diese Datei erstellen." : ex.Message));
 
             }
         }
@@ -147,7 +147,7 @@ namespace _mileza_Forum
                 MyProject.Computer.Keyboard.SendKeys("^v", true);
 
             } catch (Exception ex) {
-                Interaction.MsgBox("Fehler beim Lesen von Signatur.txt." + Constants.vbCrLf + "Bitte diese Datei erstellen.");
+                Interaction.MsgBox("Fehler beim Lesen von Signatur.txt." + Constants.vbCrLf + (ex is FileNotFoundException ? "Bitte diese Datei erstellen." : ex.Message));
 
             }
         }
@@ -204,7 +204,7 @@ namespace _mileza_Forum
                 MyProject.Computer.Keyboard.SendKeys("^v", true);
 
             } catch (Exception ex) {
-                Interaction.MsgBox("Fehler beim Lesen von Signatur.txt." + Constants.vbCrLf + "Bitte diese Datei erstellen.");
+                Interaction.MsgBox("Fehler beim Lesen von Signatur.txt." + Constants.vbCrLf + (ex is FileNotFoundException ? "Bitte diese Datei erstellen." : ex.Message));
 
             }
         }
