@@ -1,5 +1,6 @@
 using _mileza_Forum.My;
 using System.IO;
+using System.Threading;
 using Xunit;
 
 namespace _mileza_Forum.Tests
@@ -15,6 +16,10 @@ namespace _mileza_Forum.Tests
                 Assert.Equal(5, app.Run(() => dialog.NumericUpDown1.Value));
                 app.Run(() => { dialog.NumericUpDown1.Value = 7; dialog.Button1.PerformClick(); });
                 Assert.Equal(7 * 60000, app.Run(() => app.Main.Timer1.Interval));
+                // The modal loop closes the dialog after the click has returned.
+                for (int i = 0; i < 30 && app.Run(() => dialog.Visible); i++) {
+                    Thread.Sleep(100);
+                }
                 Assert.False(app.Run(() => dialog.Visible));
             }
         }
