@@ -211,7 +211,7 @@ namespace _mileza_Forum
 			// 
 			// HilfeToolStripMenuItem
 			// 
-			this.HilfeToolStripMenuItem.Image = (Image)My.Resources.Resources.Help;
+			this.HilfeToolStripMenuItem.Image = My.Resources.Resources.Help;
 			this.HilfeToolStripMenuItem.Name = "HilfeToolStripMenuItem";
 			this.HilfeToolStripMenuItem.ShortcutKeys = Keys.F1;
 			this.HilfeToolStripMenuItem.Size = new Size(181, 22);
@@ -219,14 +219,14 @@ namespace _mileza_Forum
 			// 
 			// InfoToolStripMenuItem
 			// 
-			this.InfoToolStripMenuItem.Image = (Image)My.Resources.Resources.Fauler_sack;
+			this.InfoToolStripMenuItem.Image = My.Resources.Resources.Fauler_sack;
 			this.InfoToolStripMenuItem.Name = "InfoToolStripMenuItem";
 			this.InfoToolStripMenuItem.Size = new Size(181, 22);
 			this.InfoToolStripMenuItem.Text = "Info";
 			// 
 			// TimerToolStripMenuItem
 			// 
-			this.TimerToolStripMenuItem.Image = (Image)My.Resources.Resources.zollstelle;
+			this.TimerToolStripMenuItem.Image = My.Resources.Resources.zollstelle;
 			this.TimerToolStripMenuItem.Name = "TimerToolStripMenuItem";
 			this.TimerToolStripMenuItem.Size = new Size(181, 22);
 			this.TimerToolStripMenuItem.Text = "Timer";
@@ -234,14 +234,14 @@ namespace _mileza_Forum
 			// SignaturToolStripMenuItem
 			// 
 			this.SignaturToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.EinfügenToolStripMenuItem, this.ToolStripSeparator5, this.SetUpToolStripMenuItem });
-			this.SignaturToolStripMenuItem.Image = (Image)My.Resources.Resources.Signatur1;
+			this.SignaturToolStripMenuItem.Image = My.Resources.Resources.Signatur1;
 			this.SignaturToolStripMenuItem.Name = "SignaturToolStripMenuItem";
 			this.SignaturToolStripMenuItem.Size = new Size(181, 22);
 			this.SignaturToolStripMenuItem.Text = "Signatur";
 			// 
 			// EinfügenToolStripMenuItem
 			// 
-			this.EinfügenToolStripMenuItem.Image = (Image)My.Resources.Resources.einfuegen;
+			this.EinfügenToolStripMenuItem.Image = My.Resources.Resources.einfuegen;
 			this.EinfügenToolStripMenuItem.Name = "EinfügenToolStripMenuItem";
 			this.EinfügenToolStripMenuItem.ShortcutKeys = Keys.F12;
 			this.EinfügenToolStripMenuItem.Size = new Size(146, 22);
@@ -254,70 +254,70 @@ namespace _mileza_Forum
 			// 
 			// SetUpToolStripMenuItem
 			// 
-			this.SetUpToolStripMenuItem.Image = (Image)My.Resources.Resources.setup;
+			this.SetUpToolStripMenuItem.Image = My.Resources.Resources.setup;
 			this.SetUpToolStripMenuItem.Name = "SetUpToolStripMenuItem";
 			this.SetUpToolStripMenuItem.Size = new Size(146, 22);
 			this.SetUpToolStripMenuItem.Text = "SetUp";
 			// 
 			// Zu160netToolStripMenuItem
 			// 
-			this.Zu160netToolStripMenuItem.Image = (Image)My.Resources.Resources._mileza1;
+			this.Zu160netToolStripMenuItem.Image = My.Resources.Resources._mileza1;
 			this.Zu160netToolStripMenuItem.Name = "Zu160netToolStripMenuItem";
 			this.Zu160netToolStripMenuItem.Size = new Size(181, 22);
 			this.Zu160netToolStripMenuItem.Text = "mileza.net";
 			// 
 			// ShopConradToolStripMenuItem
 			// 
-			this.ShopConradToolStripMenuItem.Image = (Image)My.Resources.Resources.Conrad;
+			this.ShopConradToolStripMenuItem.Image = My.Resources.Resources.Conrad;
 			this.ShopConradToolStripMenuItem.Name = "ShopConradToolStripMenuItem";
 			this.ShopConradToolStripMenuItem.Size = new Size(181, 22);
 			this.ShopConradToolStripMenuItem.Text = "Shop@Conrad";
 			// 
 			// ShopVölknerToolStripMenuItem
 			// 
-			this.ShopVölknerToolStripMenuItem.Image = (Image)My.Resources.Resources.Voelkner;
+			this.ShopVölknerToolStripMenuItem.Image = My.Resources.Resources.Voelkner;
 			this.ShopVölknerToolStripMenuItem.Name = "ShopVölknerToolStripMenuItem";
 			this.ShopVölknerToolStripMenuItem.Size = new Size(181, 22);
 			this.ShopVölknerToolStripMenuItem.Text = "Shop@Völkner";
 			// 
 			// ShopReicheltToolStripMenuItem
 			// 
-			this.ShopReicheltToolStripMenuItem.Image = (Image)My.Resources.Resources.reichelt;
+			this.ShopReicheltToolStripMenuItem.Image = My.Resources.Resources.reichelt;
 			this.ShopReicheltToolStripMenuItem.Name = "ShopReicheltToolStripMenuItem";
 			this.ShopReicheltToolStripMenuItem.Size = new Size(181, 22);
 			this.ShopReicheltToolStripMenuItem.Text = "Shop@Reichelt";
 			// 
 			// MoBaKleinanzeigenToolStripMenuItem
 			// 
-			this.MoBaKleinanzeigenToolStripMenuItem.Image = (Image)My.Resources.Resources.Preiserberg_Anfang;
+			this.MoBaKleinanzeigenToolStripMenuItem.Image = My.Resources.Resources.Preiserberg_Anfang;
 			this.MoBaKleinanzeigenToolStripMenuItem.Name = "MoBaKleinanzeigenToolStripMenuItem";
 			this.MoBaKleinanzeigenToolStripMenuItem.Size = new Size(181, 22);
 			this.MoBaKleinanzeigenToolStripMenuItem.Text = "MoBa Kleinanzeigen";
 			// 
 			// SpurNArtikelToolStripMenuItem
 			// 
-			this.SpurNArtikelToolStripMenuItem.Image = (Image)My.Resources.Resources.ebay;
+			this.SpurNArtikelToolStripMenuItem.Image = My.Resources.Resources.ebay;
 			this.SpurNArtikelToolStripMenuItem.Name = "SpurNArtikelToolStripMenuItem";
 			this.SpurNArtikelToolStripMenuItem.Size = new Size(181, 22);
 			this.SpurNArtikelToolStripMenuItem.Text = "Spur N @ eBay";
 			// 
 			// HP0ToolStripMenuItem
 			// 
-			this.HP0ToolStripMenuItem.Image = (Image)My.Resources.Resources.HP0;
+			this.HP0ToolStripMenuItem.Image = My.Resources.Resources.HP0;
 			this.HP0ToolStripMenuItem.Name = "HP0ToolStripMenuItem";
 			this.HP0ToolStripMenuItem.Size = new Size(181, 22);
 			this.HP0ToolStripMenuItem.Text = "Hp 0";
 			// 
 			// ForumDurchsuchenToolStripMenuItem
 			// 
-			this.ForumDurchsuchenToolStripMenuItem.Image = (Image)My.Resources.Resources.lupe1;
+			this.ForumDurchsuchenToolStripMenuItem.Image = My.Resources.Resources.lupe1;
 			this.ForumDurchsuchenToolStripMenuItem.Name = "ForumDurchsuchenToolStripMenuItem";
 			this.ForumDurchsuchenToolStripMenuItem.Size = new Size(181, 22);
 			this.ForumDurchsuchenToolStripMenuItem.Text = "hier nach suchen";
 			// 
 			// ForumDurchsuchenToolStripMenuItem1
 			// 
-			this.ForumDurchsuchenToolStripMenuItem1.Image = (Image)My.Resources.Resources._mileza1;
+			this.ForumDurchsuchenToolStripMenuItem1.Image = My.Resources.Resources._mileza1;
 			this.ForumDurchsuchenToolStripMenuItem1.Name = "ForumDurchsuchenToolStripMenuItem1";
 			this.ForumDurchsuchenToolStripMenuItem1.Size = new Size(181, 22);
 			this.ForumDurchsuchenToolStripMenuItem1.Text = "Forum durchsuchen";
