@@ -373,15 +373,15 @@ namespace _mileza_Forum
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_default = Timer1_Tick;
+				EventHandler handler = Timer1_Tick;
 				if (_Timer1 != null)
 				{
-					_Timer1.Tick -= value_default;
+					_Timer1.Tick -= handler;
 				}
 				_Timer1 = value;
 				if (_Timer1 != null)
 				{
-					_Timer1.Tick += value_default;
+					_Timer1.Tick += handler;
 				}
 			}
 		}
@@ -424,15 +424,15 @@ namespace _mileza_Forum
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_default = TimerToolStripMenuItem_Click;
+				EventHandler handler = TimerToolStripMenuItem_Click;
 				if (_TimerToolStripMenuItem != null)
 				{
-					_TimerToolStripMenuItem.Click -= value_default;
+					_TimerToolStripMenuItem.Click -= handler;
 				}
 				_TimerToolStripMenuItem = value;
 				if (_TimerToolStripMenuItem != null)
 				{
-					_TimerToolStripMenuItem.Click += value_default;
+					_TimerToolStripMenuItem.Click += handler;
 				}
 			}
 		}
@@ -461,15 +461,15 @@ namespace _mileza_Forum
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_default = HP0ToolStripMenuItem_Click;
+				EventHandler handler = HP0ToolStripMenuItem_Click;
 				if (_HP0ToolStripMenuItem != null)
 				{
-					_HP0ToolStripMenuItem.Click -= value_default;
+					_HP0ToolStripMenuItem.Click -= handler;
 				}
 				_HP0ToolStripMenuItem = value;
 				if (_HP0ToolStripMenuItem != null)
 				{
-					_HP0ToolStripMenuItem.Click += value_default;
+					_HP0ToolStripMenuItem.Click += handler;
 				}
 			}
 		}
@@ -498,15 +498,15 @@ namespace _mileza_Forum
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_default = Zu160netToolStripMenuItem_Click;
+				EventHandler handler = Zu160netToolStripMenuItem_Click;
 				if (_Zu160netToolStripMenuItem != null)
 				{
-					_Zu160netToolStripMenuItem.Click -= value_default;
+					_Zu160netToolStripMenuItem.Click -= handler;
 				}
 				_Zu160netToolStripMenuItem = value;
 				if (_Zu160netToolStripMenuItem != null)
 				{
-					_Zu160netToolStripMenuItem.Click += value_default;
+					_Zu160netToolStripMenuItem.Click += handler;
 				}
 			}
 		}
@@ -535,15 +535,15 @@ namespace _mileza_Forum
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_default = ShopConradToolStripMenuItem_Click;
+				EventHandler handler = ShopConradToolStripMenuItem_Click;
 				if (_ShopConradToolStripMenuItem != null)
 				{
-					_ShopConradToolStripMenuItem.Click -= value_default;
+					_ShopConradToolStripMenuItem.Click -= handler;
 				}
 				_ShopConradToolStripMenuItem = value;
 				if (_ShopConradToolStripMenuItem != null)
 				{
-					_ShopConradToolStripMenuItem.Click += value_default;
+					_ShopConradToolStripMenuItem.Click += handler;
 				}
 			}
 		}
@@ -572,15 +572,15 @@ namespace _mileza_Forum
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_default = ShopVölknerToolStripMenuItem_Click;
+				EventHandler handler = ShopVölknerToolStripMenuItem_Click;
 				if (_ShopVölknerToolStripMenuItem != null)
 				{
-					_ShopVölknerToolStripMenuItem.Click -= value_default;
+					_ShopVölknerToolStripMenuItem.Click -= handler;
 				}
 				_ShopVölknerToolStripMenuItem = value;
 				if (_ShopVölknerToolStripMenuItem != null)
 				{
-					_ShopVölknerToolStripMenuItem.Click += value_default;
+					_ShopVölknerToolStripMenuItem.Click += handler;
 				}
 			}
 		}
@@ -595,15 +595,15 @@ namespace _mileza_Forum
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_default = ShopReicheltToolStripMenuItem_Click;
+				EventHandler handler = ShopReicheltToolStripMenuItem_Click;
 				if (_ShopReicheltToolStripMenuItem != null)
 				{
-					_ShopReicheltToolStripMenuItem.Click -= value_default;
+					_ShopReicheltToolStripMenuItem.Click -= handler;
 				}
 				_ShopReicheltToolStripMenuItem = value;
 				if (_ShopReicheltToolStripMenuItem != null)
 				{
-					_ShopReicheltToolStripMenuItem.Click += value_default;
+					_ShopReicheltToolStripMenuItem.Click += handler;
 				}
 			}
 		}
@@ -618,15 +618,15 @@ namespace _mileza_Forum
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_default = Timer2_Tick;
+				EventHandler handler = Timer2_Tick;
 				if (_Timer2 != null)
 				{
-					_Timer2.Tick -= value_default;
+					_Timer2.Tick -= handler;
 				}
 				_Timer2 = value;
 				if (_Timer2 != null)
 				{
-					_Timer2.Tick += value_default;
+					_Timer2.Tick += handler;
 				}
 			}
 		}
@@ -641,15 +641,15 @@ namespace _mileza_Forum
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_default = SignaturToolStripMenuItem_Click;
+				EventHandler handler = SignaturToolStripMenuItem_Click;
 				if (_SignaturToolStripMenuItem != null)
 				{
-					_SignaturToolStripMenuItem.Click -= value_default;
+					_SignaturToolStripMenuItem.Click -= handler;
 				}
 				_SignaturToolStripMenuItem = value;
 				if (_SignaturToolStripMenuItem != null)
 				{
-					_SignaturToolStripMenuItem.Click += value_default;
+					_SignaturToolStripMenuItem.Click += handler;
 				}
 			}
 		}
@@ -664,15 +664,15 @@ namespace _mileza_Forum
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_default = SigInsToolStripMenuItem_Click;
+				EventHandler handler = SigInsToolStripMenuItem_Click;
 				if (_SigInsToolStripMenuItem != null)
 				{
-					_SigInsToolStripMenuItem.Click -= value_default;
+					_SigInsToolStripMenuItem.Click -= handler;
 				}
 				_SigInsToolStripMenuItem = value;
 				if (_SigInsToolStripMenuItem != null)
 				{
-					_SigInsToolStripMenuItem.Click += value_default;
+					_SigInsToolStripMenuItem.Click += handler;
 				}
 			}
 		}
@@ -701,15 +701,15 @@ namespace _mileza_Forum
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_default = EinfügenToolStripMenuItem_Click;
+				EventHandler handler = EinfügenToolStripMenuItem_Click;
 				if (_EinfügenToolStripMenuItem != null)
 				{
-					_EinfügenToolStripMenuItem.Click -= value_default;
+					_EinfügenToolStripMenuItem.Click -= handler;
 				}
 				_EinfügenToolStripMenuItem = value;
 				if (_EinfügenToolStripMenuItem != null)
 				{
-					_EinfügenToolStripMenuItem.Click += value_default;
+					_EinfügenToolStripMenuItem.Click += handler;
 				}
 			}
 		}
@@ -738,15 +738,15 @@ namespace _mileza_Forum
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_default = SetUpToolStripMenuItem_Click;
+				EventHandler handler = SetUpToolStripMenuItem_Click;
 				if (_SetUpToolStripMenuItem != null)
 				{
-					_SetUpToolStripMenuItem.Click -= value_default;
+					_SetUpToolStripMenuItem.Click -= handler;
 				}
 				_SetUpToolStripMenuItem = value;
 				if (_SetUpToolStripMenuItem != null)
 				{
-					_SetUpToolStripMenuItem.Click += value_default;
+					_SetUpToolStripMenuItem.Click += handler;
 				}
 			}
 		}
@@ -761,15 +761,15 @@ namespace _mileza_Forum
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_default = InfoToolStripMenuItem_Click;
+				EventHandler handler = InfoToolStripMenuItem_Click;
 				if (_InfoToolStripMenuItem != null)
 				{
-					_InfoToolStripMenuItem.Click -= value_default;
+					_InfoToolStripMenuItem.Click -= handler;
 				}
 				_InfoToolStripMenuItem = value;
 				if (_InfoToolStripMenuItem != null)
 				{
-					_InfoToolStripMenuItem.Click += value_default;
+					_InfoToolStripMenuItem.Click += handler;
 				}
 			}
 		}
@@ -784,15 +784,15 @@ namespace _mileza_Forum
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_default = HilfeToolStripMenuItem_Click;
+				EventHandler handler = HilfeToolStripMenuItem_Click;
 				if (_HilfeToolStripMenuItem != null)
 				{
-					_HilfeToolStripMenuItem.Click -= value_default;
+					_HilfeToolStripMenuItem.Click -= handler;
 				}
 				_HilfeToolStripMenuItem = value;
 				if (_HilfeToolStripMenuItem != null)
 				{
-					_HilfeToolStripMenuItem.Click += value_default;
+					_HilfeToolStripMenuItem.Click += handler;
 				}
 			}
 		}
@@ -821,15 +821,15 @@ namespace _mileza_Forum
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_default = MoBaKleinanzeigenToolStripMenuItem_Click;
+				EventHandler handler = MoBaKleinanzeigenToolStripMenuItem_Click;
 				if (_MoBaKleinanzeigenToolStripMenuItem != null)
 				{
-					_MoBaKleinanzeigenToolStripMenuItem.Click -= value_default;
+					_MoBaKleinanzeigenToolStripMenuItem.Click -= handler;
 				}
 				_MoBaKleinanzeigenToolStripMenuItem = value;
 				if (_MoBaKleinanzeigenToolStripMenuItem != null)
 				{
-					_MoBaKleinanzeigenToolStripMenuItem.Click += value_default;
+					_MoBaKleinanzeigenToolStripMenuItem.Click += handler;
 				}
 			}
 		}
@@ -872,15 +872,15 @@ namespace _mileza_Forum
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_default = ForumDurchsuchenToolStripMenuItem_Click;
+				EventHandler handler = ForumDurchsuchenToolStripMenuItem_Click;
 				if (_ForumDurchsuchenToolStripMenuItem != null)
 				{
-					_ForumDurchsuchenToolStripMenuItem.Click -= value_default;
+					_ForumDurchsuchenToolStripMenuItem.Click -= handler;
 				}
 				_ForumDurchsuchenToolStripMenuItem = value;
 				if (_ForumDurchsuchenToolStripMenuItem != null)
 				{
-					_ForumDurchsuchenToolStripMenuItem.Click += value_default;
+					_ForumDurchsuchenToolStripMenuItem.Click += handler;
 				}
 			}
 		}
@@ -895,15 +895,15 @@ namespace _mileza_Forum
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_default = ForumDurchsuchenToolStripMenuItem1_Click;
+				EventHandler handler = ForumDurchsuchenToolStripMenuItem1_Click;
 				if (_ForumDurchsuchenToolStripMenuItem1 != null)
 				{
-					_ForumDurchsuchenToolStripMenuItem1.Click -= value_default;
+					_ForumDurchsuchenToolStripMenuItem1.Click -= handler;
 				}
 				_ForumDurchsuchenToolStripMenuItem1 = value;
 				if (_ForumDurchsuchenToolStripMenuItem1 != null)
 				{
-					_ForumDurchsuchenToolStripMenuItem1.Click += value_default;
+					_ForumDurchsuchenToolStripMenuItem1.Click += handler;
 				}
 			}
 		}
@@ -932,15 +932,15 @@ namespace _mileza_Forum
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_default = SignaturEinfügenToolStripMenuItem_Click;
+				EventHandler handler = SignaturEinfügenToolStripMenuItem_Click;
 				if (_SignaturEinfügenToolStripMenuItem != null)
 				{
-					_SignaturEinfügenToolStripMenuItem.Click -= value_default;
+					_SignaturEinfügenToolStripMenuItem.Click -= handler;
 				}
 				_SignaturEinfügenToolStripMenuItem = value;
 				if (_SignaturEinfügenToolStripMenuItem != null)
 				{
-					_SignaturEinfügenToolStripMenuItem.Click += value_default;
+					_SignaturEinfügenToolStripMenuItem.Click += handler;
 				}
 			}
 		}
@@ -955,15 +955,15 @@ namespace _mileza_Forum
 			[DebuggerNonUserCode(), MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_default = SpurNArtikelToolStripMenuItem_Click;
+				EventHandler handler = SpurNArtikelToolStripMenuItem_Click;
 				if (_SpurNArtikelToolStripMenuItem != null)
 				{
-					_SpurNArtikelToolStripMenuItem.Click -= value_default;
+					_SpurNArtikelToolStripMenuItem.Click -= handler;
 				}
 				_SpurNArtikelToolStripMenuItem = value;
 				if (_SpurNArtikelToolStripMenuItem != null)
 				{
-					_SpurNArtikelToolStripMenuItem.Click += value_default;
+					_SpurNArtikelToolStripMenuItem.Click += handler;
 				}
 			}
 		}
