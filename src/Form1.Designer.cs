@@ -1,5 +1,3 @@
-using _mileza_Forum.My;
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.ComponentModel;

@@ -1,6 +1,5 @@
 using _mileza_Forum.My;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Diagnostics;
 using System.IO;
