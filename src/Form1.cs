@@ -176,7 +176,7 @@ namespace _mileza_Forum
         private void ForumDurchsuchenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             HtmlElementCollection divCollection = default(HtmlElementCollection);
-            string sBoundsTest = null;
+            string sSearchTerm = null;
             HtmlDocument d = WebBrowser1.Document;
             // No page is loaded: there is nothing here to search for.
             if (d == null) {
@@ -186,10 +186,10 @@ namespace _mileza_Forum
             foreach (HtmlElement divElement in divCollection) {
                 // Each pass overwrites the value, so only the last iteration counts. With no div
                 // elements the value stays null.
-                sBoundsTest = WebBrowser1.Document.ActiveElement.InnerText;
+                sSearchTerm = WebBrowser1.Document.ActiveElement.InnerText;
             }
-            Interaction.MsgBox(sBoundsTest);
-            WebBrowser1.Navigate("http://www.mileza.net/scripte/forum/forum_suche.php?sb1=" + System.Net.WebUtility.UrlEncode(sBoundsTest) + "&sh=1");
+            Interaction.MsgBox(sSearchTerm);
+            WebBrowser1.Navigate("http://www.mileza.net/scripte/forum/forum_suche.php?sb1=" + System.Net.WebUtility.UrlEncode(sSearchTerm) + "&sh=1");
 
         }
 
