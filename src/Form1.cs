@@ -61,7 +61,7 @@ namespace _mileza_Forum
             // The tray icon is hidden before exit so it does not stay behind in the notification
             // area until the mouse passes over it.
             NotifyIcon1.Visible = false;
-            System.Windows.Forms.Application.Exit();
+            Application.Exit();
         }
 
         private void TimerToolStripMenuItem_Click(object sender, EventArgs e)
@@ -74,7 +74,7 @@ namespace _mileza_Forum
 
         private void InfoToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            My.MyProject.Forms.Info.ShowDialog();
+            MyProject.Forms.Info.ShowDialog();
         }
 
         private void Zu160netToolStripMenuItem_Click(object sender, EventArgs e)
@@ -113,7 +113,7 @@ namespace _mileza_Forum
                 MyProject.Computer.Clipboard.Clear();
                 // The relative path resolves against the process working directory, not the
                 // executable's folder. A missing file throws and lands in the catch below.
-                string strtext = System.IO.File.ReadAllText(FILE_NAME);
+                string strtext = File.ReadAllText(FILE_NAME);
                 // Clipboard.SetText throws on an empty string, so an empty Signatur.txt also ends
                 // in the error message box.
                 MyProject.Computer.Clipboard.SetText(strtext);
@@ -140,7 +140,7 @@ namespace _mileza_Forum
         {
             try {
                 MyProject.Computer.Clipboard.Clear();
-                string strtext = System.IO.File.ReadAllText(FILE_NAME);
+                string strtext = File.ReadAllText(FILE_NAME);
                 MyProject.Computer.Clipboard.SetText(strtext);
                 Focus();
                 MyProject.Computer.Keyboard.SendKeys("^v", true);
@@ -175,7 +175,7 @@ namespace _mileza_Forum
 
         private void ForumDurchsuchenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            HtmlElementCollection divCollection = default(HtmlElementCollection);
+            HtmlElementCollection divCollection;
             string sSearchTerm = null;
             HtmlDocument d = WebBrowser1.Document;
             // No page is loaded: there is nothing here to search for.
@@ -197,7 +197,7 @@ namespace _mileza_Forum
         {
             try {
                 MyProject.Computer.Clipboard.Clear();
-                string strtext = System.IO.File.ReadAllText(FILE_NAME);
+                string strtext = File.ReadAllText(FILE_NAME);
                 MyProject.Computer.Clipboard.SetText(strtext);
                 Focus();
                 MyProject.Computer.Keyboard.SendKeys("^v", true);
