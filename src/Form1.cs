@@ -40,11 +40,6 @@ namespace _mileza_Forum
         }
 
 
-        #endregion
-
-
-        #region "Methoden"
-
         private void Form1_Load(object sender, EventArgs e)
         {
             NotifyIcon1.Visible = true;
